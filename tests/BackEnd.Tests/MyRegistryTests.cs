@@ -30,28 +30,28 @@ namespace FbConsole.Tests
             }
         }
 
+        private static void AssertSizesKeptAndStored(int menu, int listbox, int editor)
+        {
+            Assert.Equal(menu, MyRegistry.MenuSize);
+            Assert.Equal(menu, Stored("MenuFontSize"));
+            Assert.Equal(listbox, MyRegistry.ListboxSize);
+            Assert.Equal(listbox, Stored("ListboxSize"));
+            Assert.Equal(editor, MyRegistry.EditorSize);
+            Assert.Equal(editor, Stored("EditorSize"));
+        }
+
         [Fact]
         public void SizeOverSevenIsKeptAndWrittenSevenOrLessIsIgnored()
         {
             MyRegistry.MenuSize = 20;
             MyRegistry.ListboxSize = 21;
             MyRegistry.EditorSize = 22;
-            Assert.Equal(20, MyRegistry.MenuSize);
-            Assert.Equal(20, Stored("MenuFontSize"));
-            Assert.Equal(21, MyRegistry.ListboxSize);
-            Assert.Equal(21, Stored("ListboxSize"));
-            Assert.Equal(22, MyRegistry.EditorSize);
-            Assert.Equal(22, Stored("EditorSize"));
+            AssertSizesKeptAndStored(20, 21, 22);
 
             MyRegistry.MenuSize = 7;
             MyRegistry.ListboxSize = 0;
             MyRegistry.EditorSize = -3;
-            Assert.Equal(20, MyRegistry.MenuSize);
-            Assert.Equal(20, Stored("MenuFontSize"));
-            Assert.Equal(21, MyRegistry.ListboxSize);
-            Assert.Equal(21, Stored("ListboxSize"));
-            Assert.Equal(22, MyRegistry.EditorSize);
-            Assert.Equal(22, Stored("EditorSize"));
+            AssertSizesKeptAndStored(20, 21, 22);
         }
 
         [Fact]
