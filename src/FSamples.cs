@@ -264,7 +264,7 @@ namespace FbConsole
             editor.Text = "";
             add("SELECT ABS(-1.23) , ABS(-1.23) , ABS(0.0)\r\nFROM Employee;");
             add("");
-            add("SELECT ACOS(0.0)  , ACOS(3.141592653)AS , ACOS(1.570796326794)  \r\nFROM Employee;");
+            add("SELECT ACOS(0.0)  , ACOS(3.141592653)  , ACOS(1.570796326794)  \r\nFROM Employee;");
             add("");
             add("SELECT ASIN(0.0)  , ASIN(3.141592653)  , ASIN(1.570796326794)  \r\nFROM Employee;");
             add("");
