@@ -83,7 +83,7 @@ namespace FbConsole
                         UpdateClick();
                         break;
                     case 8:
-                        DeletepClick();
+                        DeleteClick();
                         break;
                 }
             }
@@ -342,7 +342,7 @@ namespace FbConsole
             add("");
         }
 
-        private void DeletepClick()
+        private void DeleteClick()
         {
             editor.Text = "";
             add("DELETE FROM kunde\r\nWHERE mnr=12345;");
